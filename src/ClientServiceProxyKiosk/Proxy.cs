@@ -62,7 +62,7 @@ namespace ClientServiceProxyKiosk
 
             if (Behavior != null)
             {
-                client.Endpoint.Behaviors.Add(Behavior);
+                client.Endpoint.EndpointBehaviors.Add(Behavior);
             }
 
             // The version check runs after the client is built but before it is returned, so a

@@ -5,6 +5,7 @@ namespace ClientServiceProxyKiosk.XECClientServiceKiosk {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class XECClientCallbackServiceClient : System.ServiceModel.DuplexClientBase<ClientServiceProxyKiosk.XECClientServiceKiosk.IXECClientCallbackService>, ClientServiceProxyKiosk.XECClientServiceKiosk.IXECClientCallbackService {
         
+#if NETFRAMEWORK
         public XECClientCallbackServiceClient(System.ServiceModel.InstanceContext callbackInstance) : 
                 base(callbackInstance) {
         }
@@ -21,6 +22,7 @@ namespace ClientServiceProxyKiosk.XECClientServiceKiosk {
                 base(callbackInstance, endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         public XECClientCallbackServiceClient(System.ServiceModel.InstanceContext callbackInstance, System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(callbackInstance, binding, remoteAddress) {
         }

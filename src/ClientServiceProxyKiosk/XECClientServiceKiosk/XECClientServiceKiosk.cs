@@ -194,6 +194,7 @@ namespace ClientServiceProxyKiosk.XECClientServiceKiosk {
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     public class XECClientServiceClient : global::System.ServiceModel.ClientBase<IXECClientService>, IXECClientService {
         
+#if NETFRAMEWORK
         /// <summary>
         /// This uses the single endpoint for IXECClientService in the application configuration.
         /// Construction fails if there is none, or more than one.
@@ -217,6 +218,7 @@ namespace ClientServiceProxyKiosk.XECClientServiceKiosk {
                 base(endpointConfigurationName, remoteAddress) {
         }
         
+#endif
         /// <summary>
         /// Builds the client with no configuration file at all. The binding must match the one the
         /// service exposes.
