@@ -12,18 +12,19 @@ namespace ClientServiceProxy
     /// </summary>
     internal static class ProxyCall
     {
-        public static T Run<TClient, T>(Func<bool, TClient> createClient, Func<TClient, T> body, bool suppressClosedException)
-            where TClient : ICommunicationObject
+        public static T Run<TClient, TChannel, T>(Func<bool, TClient> createClient, Func<TClient, T> body, bool suppressClosedException)
+            where TClient : ClientBase<TChannel>
+            where TChannel : class
         {
             try
             {
                 try
                 {
-                    return Once(createClient(false), body);
+                    return Once<TClient, TChannel, T>(createClient(false), body);
                 }
                 catch (Exception e) when (IsQuotaExceeded(e))
                 {
-                    return Once(createClient(true), body);
+                    return Once<TClient, TChannel, T>(createClient(true), body);
                 }
             }
             catch (Exception e) when (suppressClosedException && IsClosedChannel(e))
@@ -32,7 +33,9 @@ namespace ClientServiceProxy
             }
         }
 
-        private static T Once<TClient, T>(TClient client, Func<TClient, T> body) where TClient : ICommunicationObject
+        private static T Once<TClient, TChannel, T>(TClient client, Func<TClient, T> body)
+            where TClient : ClientBase<TChannel>
+            where TChannel : class
         {
             try
             {
@@ -49,6 +52,13 @@ namespace ClientServiceProxy
             {
                 client.Abort();
                 throw new XecClientServiceIncompatibilityException(e.Detail.Component, e.Detail.ComponentVersion, e.Detail.ClientServiceNeedsUpgrade, e.Message);
+            }
+            catch (CommunicationException e) when (client.InnerChannel.GetProperty<QuotaExceededException>() != null)
+            {
+                // A duplex channel faults or ends its session on a message above its quota; the
+                // transport tells why.
+                client.Abort();
+                throw new CommunicationException(e.Message, client.InnerChannel.GetProperty<QuotaExceededException>());
             }
             catch
             {

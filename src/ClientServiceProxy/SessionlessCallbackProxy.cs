@@ -37,7 +37,7 @@ namespace ClientServiceProxy
         public T CallFn<T>(Func<TClient, T> fn, bool suppressClosedException)
         {
             IReturnVal returnVal = null;
-            return ProxyCall.Run(
+            return ProxyCall.Run<TClient, TChannel, T>(
                 useMaximumMessageSize =>
                 {
                     var created = _createClient(useMaximumMessageSize, typeof(T));

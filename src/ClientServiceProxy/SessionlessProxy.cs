@@ -33,7 +33,7 @@ namespace ClientServiceProxy
             }
             catch (Exception e) when (suppressClosedException && ProxyCall.IsClosedChannel(e))
             {
-                client.Abort();
+                client?.Abort();
                 return null;
             }
             catch
@@ -50,7 +50,7 @@ namespace ClientServiceProxy
 
         public T CallFn<T>(Func<TClient, T> fn, bool suppressClosedException)
         {
-            return ProxyCall.Run(_createClient, fn, suppressClosedException);
+            return ProxyCall.Run<TClient, TChannel, T>(_createClient, fn, suppressClosedException);
         }
     }
 }

@@ -172,12 +172,24 @@ namespace NamedPipeStub
         private NetworkStream _stream;
         private bool _outputClosed;
         private Task _readLoop = Task.CompletedTask;
+        private QuotaExceededException _quotaExceeded;
 
         public PipeDuplexSessionChannel(PipeChannelFactory factory, EndpointAddress address, Uri via) : base(factory)
         {
             _factory = factory;
             RemoteAddress = address;
             Via = via;
+        }
+
+        /// <summary>
+        /// A duplex client's runtime only sees the channel fault; asked for QuotaExceededException,
+        /// the channel tells whether a message above the quota caused it.
+        /// </summary>
+        public override T GetProperty<T>()
+        {
+            if (typeof(T) == typeof(QuotaExceededException))
+                return (T)(object)_quotaExceeded;
+            return base.GetProperty<T>();
         }
 
         public EndpointAddress RemoteAddress { get; }
@@ -243,6 +255,7 @@ namespace NamedPipeStub
             }
             catch (QuotaExceededException e)
             {
+                _quotaExceeded = e;
                 _inbox.Writer.TryWrite(new CommunicationException(e.Message, e));
                 Fault();
             }

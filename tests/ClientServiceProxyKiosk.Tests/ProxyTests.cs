@@ -124,6 +124,19 @@ namespace ClientServiceProxyKiosk.Tests
         }
 
         [Fact]
+        public void CallbackAboveTheDefaultQuotaArrivesOnTheMaximumSizeBinding()
+        {
+            string user = NewName("large");
+            Proxy.CreateUser(user, "pw");
+            Assert.True(Proxy.UserLogin(user, "pw"));
+            Directory.CreateDirectory(DataPath("cases", user));
+            for (int i = 0; i < 1500; i++)
+                File.WriteAllText(DataPath("cases", user, "extraction-" + i.ToString("D4") + new string('x', 40) + ".xry"), "");
+            Assert.Equal(1500, Proxy.GetAllXryFilesForCurrentUser().Count);
+            Proxy.UserLogout();
+        }
+
+        [Fact]
         public void KeepsSettingsAndState()
         {
             string endpoint = "net.tcp://" + NewName("xec") + ":8080/";
