@@ -3,6 +3,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.ServiceModel.Channels;
+using System.ServiceModel.Description;
+using System.ServiceModel.Dispatcher;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Xml.Linq;
@@ -53,6 +56,33 @@ namespace ClientServiceProxyKiosk.Tests
                 Proxy.BindingOverride = null;
                 File.Delete(DataPath("settings.txt"));
             }
+        }
+
+        private class CountingBehavior : IEndpointBehavior
+        {
+            public int Applied;
+
+            public void AddBindingParameters(ServiceEndpoint endpoint, BindingParameterCollection bindingParameters) { }
+            public void ApplyClientBehavior(ServiceEndpoint endpoint, ClientRuntime clientRuntime) => Applied++;
+            public void ApplyDispatchBehavior(ServiceEndpoint endpoint, EndpointDispatcher endpointDispatcher) { }
+            public void Validate(ServiceEndpoint endpoint) { }
+        }
+
+        [Fact]
+        public void EachNewClientTakesTheBehavior()
+        {
+            var behavior = new CountingBehavior();
+            Proxy.Behavior = behavior;
+            try
+            {
+                Proxy.GetSystemId();
+                Proxy.GetMachineId();
+            }
+            finally
+            {
+                Proxy.Behavior = null;
+            }
+            Assert.Equal(2, behavior.Applied);
         }
 
         [Fact]
