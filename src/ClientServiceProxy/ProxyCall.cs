@@ -53,12 +53,12 @@ namespace ClientServiceProxy
                 client.Abort();
                 throw new XecClientServiceIncompatibilityException(e.Detail.Component, e.Detail.ComponentVersion, e.Detail.ClientServiceNeedsUpgrade, e.Message);
             }
-            catch (CommunicationException e) when (client.InnerChannel.GetProperty<QuotaExceededException>() != null)
+            catch (CommunicationException e) when (client.InnerChannel.GetProperty<QuotaExceededException>() is QuotaExceededException quota)
             {
                 // A duplex channel faults or ends its session on a message above its quota; the
                 // transport tells why.
                 client.Abort();
-                throw new CommunicationException(e.Message, client.InnerChannel.GetProperty<QuotaExceededException>());
+                throw new CommunicationException(e.Message, quota);
             }
             catch
             {
