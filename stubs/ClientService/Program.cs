@@ -98,6 +98,7 @@ namespace ClientServiceStandIn
             var arguments = new object[parameters.Length];
             var replies = new List<Message>();
             var response = new ResponseWriter(operation + "Response");
+            string resultName = typeof(IXECClientService).GetMethod(operation)?.ReturnParameter.GetCustomAttribute<MessageParameterAttribute>()?.Name ?? operation + "Result";
             try
             {
                 if (method == null || !action.StartsWith(Ns + contract + "/"))
@@ -111,11 +112,11 @@ namespace ClientServiceStandIn
                 if (result is Callback callback)
                 {
                     replies.Add(callback.ToMessage(request.Version));
-                    response.Add(operation + "Result", callback.Argument);
+                    response.Add(resultName, callback.Argument);
                 }
                 else if (method.ReturnType != typeof(void))
                 {
-                    response.Add(operation + "Result", result, method.ReturnType);
+                    response.Add(resultName, result, method.ReturnType);
                 }
                 foreach (ParameterInfo parameter in parameters.Where(p => p.IsOut))
                     response.Add(parameter.Name, arguments[parameter.Position], parameter.ParameterType.GetElementType());
@@ -126,7 +127,7 @@ namespace ClientServiceStandIn
                 if (method != null && method.ReturnType == typeof(Callback))
                 {
                     replies.Add(Callback.OnException(error.Message).ToMessage(request.Version));
-                    response.Add(operation + "Result", null);
+                    response.Add(resultName, null);
                 }
                 else if (request.Headers.MessageId != null)
                 {

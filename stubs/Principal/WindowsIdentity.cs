@@ -1,11 +1,12 @@
 // Stand-in for System.Security.Principal.WindowsIdentity and SecurityIdentifier, which throw
 // PlatformNotSupportedException off Windows. Only GetCurrent().User and SecurityIdentifier.Value
-// are here; the SID is made from the Unix user id as S-1-22-1-<uid>. Compiled in on non-Windows only.
+// are here; the SID is made from the Unix user id as S-1-22-1-<uid>. Compiled in on non-Windows only,
+// internal so that programs using the framework's types still build.
 using System.Runtime.InteropServices;
 
 namespace System.Security.Principal
 {
-    public class WindowsIdentity
+    internal class WindowsIdentity
     {
         [DllImport("libc")]
         private static extern uint getuid();
@@ -18,7 +19,7 @@ namespace System.Security.Principal
         }
     }
 
-    public class SecurityIdentifier
+    internal class SecurityIdentifier
     {
         public SecurityIdentifier(string sddlForm)
         {

@@ -245,6 +245,8 @@ namespace ClientServiceProxyKiosk.Tests
             Assert.False(hasNetworkAccess);
             Proxy.CheckUserRights(plain, XPassUserProperty.ACCESS_ADMIN, out bool hasAccess);
             Assert.False(hasAccess);
+            Proxy.CheckUserRights(admin, XPassUserProperty.ACCESS_ADMIN, out hasAccess);
+            Assert.True(hasAccess);
 
             Proxy.SetUserPassword(plain, "new");
             Assert.True(Proxy.VerifyUserPassword(plain, "new"));
