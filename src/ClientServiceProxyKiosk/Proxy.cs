@@ -66,9 +66,17 @@ namespace ClientServiceProxyKiosk
             }
 
             // The version check runs after the client is built but before it is returned, so a
-            // mismatch throws ClientServiceVersionTooLowException and the client is never handed
-            // to the caller.
-            VersionCheck();
+            // mismatch throws ClientServiceVersionTooLowException and the client is aborted, never
+            // handed to the caller.
+            try
+            {
+                VersionCheck();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             return client;
         }
@@ -88,7 +96,15 @@ namespace ClientServiceProxyKiosk
             // the wrapper is used. VersionCheck still returns early when an override is set.
             var client = new XECClientCallbackServiceClient(new InstanceContext(CallbackReceiver), binding, new EndpointAddress(CallbackEndpointAddress));
 
-            VersionCheck();
+            try
+            {
+                VersionCheck();
+            }
+            catch
+            {
+                client.Abort();
+                throw;
+            }
 
             return new Tuple<XECClientCallbackServiceClient, SessionlessCallbackProxy<XECClientCallbackServiceClient, IXECClientCallbackService>.IReturnVal>
                 (client, CallbackReceiver);
@@ -339,6 +355,14 @@ namespace ClientServiceProxyKiosk
                 var userLines = new List<string>();
 
                 int nrOfUsers = 0;
+                // A missing file returns false before either pass opens it, leaving both counts
+                // as the caller passed them.
+                if (!File.Exists(fileName))
+                {
+                    client.Close();
+                    return false;
+                }
+
                 using (var sr = new StreamReader(fileName))
                 {
                     string s;
@@ -357,16 +381,6 @@ namespace ClientServiceProxyKiosk
 
                 nrToImport = nrOfUsers;
                 nrImported = 0;
-
-                // This check comes after the counting pass has already opened the file, so a
-                // missing file throws from the StreamReader above and reaches the catch-all, which
-                // aborts the client and rethrows; the false return is only reached if the file
-                // vanishes between the two passes.
-                if (!File.Exists(fileName))
-                {
-                    client.Close();
-                    return false;
-                }
 
                 using (var sr = new StreamReader(fileName))
                 {
