@@ -13,19 +13,19 @@ namespace SOLTATEC.Common
         {
             if (current == null || minimum == null)
                 return false;
-            string current2 = "";
-            string minimum2 = "";
+            string normalizedCurrent = "";
+            string normalizedMinimum = "";
             try
             {
-                current2 = VersionChecks.NormalizeVersion(current);
-                minimum2 = VersionChecks.NormalizeVersion(minimum);
+                normalizedCurrent = NormalizeVersion(current);
+                normalizedMinimum = NormalizeVersion(minimum);
             }
             catch (ArgumentException)
             {
                 return false;
             }
-            Version version1 = new Version(current2);
-            Version version2 = new Version(minimum2);
+            Version version1 = new Version(normalizedCurrent);
+            Version version2 = new Version(normalizedMinimum);
             if (version1 >= version2)
                 return true;
             return false;
@@ -35,20 +35,20 @@ namespace SOLTATEC.Common
         {
             if (version1 == null || version2 == null)
                 return false;
-            string version1_1 = "";
-            string version2_1 = "";
+            string normalized1 = "";
+            string normalized2 = "";
             try
             {
-                version1_1 = VersionChecks.NormalizeVersion(version1);
-                version2_1 = VersionChecks.NormalizeVersion(version2);
+                normalized1 = NormalizeVersion(version1);
+                normalized2 = NormalizeVersion(version2);
             }
             catch (ArgumentException)
             {
                 return false;
             }
-            System.Version version1_2 = new System.Version(version1_1);
-            System.Version version2_2 = new System.Version(version2_1);
-            if (version1_2.Equals(version2_2))
+            Version parsed1 = new Version(normalized1);
+            Version parsed2 = new Version(normalized2);
+            if (parsed1.Equals(parsed2))
                 return true;
             return false;
         }
@@ -57,21 +57,21 @@ namespace SOLTATEC.Common
         {
             if (version1 == null || version2 == null)
                 return false;
-            string version1_1 = "";
-            string version2_1 = "";
+            string normalized1 = "";
+            string normalized2 = "";
             try
             {
-                version1_1 = VersionChecks.NormalizeVersion(version1);
-                version2_1 = VersionChecks.NormalizeVersion(version2);
+                normalized1 = NormalizeVersion(version1);
+                normalized2 = NormalizeVersion(version2);
             }
             catch (ArgumentException)
             {
                 return false;
             }
-            System.Version version1_2 = new System.Version(version1_1);
-            System.Version version2_2 = new System.Version(version2_1);
-            if (version1_2.Major == version2_2.Major)
-                return version1_2.Minor == version2_2.Minor;
+            Version parsed1 = new Version(normalized1);
+            Version parsed2 = new Version(normalized2);
+            if (parsed1.Major == parsed2.Major)
+                return parsed1.Minor == parsed2.Minor;
             else
                 return false;
         }
@@ -89,31 +89,31 @@ namespace SOLTATEC.Common
                 return version2;
             if (version2 == null)
                 return version1;
-            string a = "";
-            string b = "";
+            string normalized1 = "";
+            string normalized2 = "";
             try
             {
-                a = VersionChecks.NormalizeVersion(version1);
+                normalized1 = NormalizeVersion(version1);
             }
             catch (ArgumentException)
             {
             }
             try
             {
-                b = VersionChecks.NormalizeVersion(version2);
+                normalized2 = NormalizeVersion(version2);
             }
             catch (ArgumentException)
             {
             }
-            if (a.Equals("") && b.Equals(""))
+            if (normalized1.Equals("") && normalized2.Equals(""))
                 throw new ArgumentException();
-            if (a.Equals(""))
+            if (normalized1.Equals(""))
                 return version2;
-            if (b.Equals(""))
+            if (normalized2.Equals(""))
                 return version1;
-            System.Version version1_1 = new System.Version(a);
-            System.Version version2_1 = new System.Version(b);
-            if (version1_1 >= version2_1)
+            Version parsed1 = new Version(normalized1);
+            Version parsed2 = new Version(normalized2);
+            if (parsed1 >= parsed2)
                 return version1;
             else
                 return version2;
@@ -123,18 +123,18 @@ namespace SOLTATEC.Common
         {
             if (versionString == null)
                 throw new ArgumentException();
-            string str = versionString.Trim();
+            string normalized = versionString.Trim();
             // The pattern accepts two to four dot-separated digit groups and nothing after them,
             // so "1", "v1.2" and "1.2.3.4.5" are rejected as ArgumentException.
-            if (!Regex.IsMatch(str, "^(\\d+\\.){1,3}\\d+(?!.)"))
+            if (!Regex.IsMatch(normalized, "^(\\d+\\.){1,3}\\d+(?!.)"))
                 throw new ArgumentException();
-            string[] strArray = Regex.Split(str, "\\.");
-            if (strArray.Length < 4)
+            string[] parts = Regex.Split(normalized, "\\.");
+            if (parts.Length < 4)
             {
-                for (int length = strArray.Length; length < 4; ++length)
-                    str += ".0";
+                for (int partCount = parts.Length; partCount < 4; ++partCount)
+                    normalized += ".0";
             }
-            return str;
+            return normalized;
         }
 
         /// <summary>
