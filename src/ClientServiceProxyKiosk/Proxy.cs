@@ -125,11 +125,11 @@ namespace ClientServiceProxyKiosk
             string serviceVersion = CommonProxy.GetClientServiceVersion();
             // This is the version of the assembly that holds this proxy, not the calling
             // application.
-            var isService = Assembly.GetExecutingAssembly().GetName().Version;
+            var assemblyVersion = Assembly.GetExecutingAssembly().GetName().Version;
 
-            if (!VersionChecks.IsSameMajorAndMinor(serviceVersion, isService.ToString()))
+            if (!VersionChecks.IsSameMajorAndMinor(serviceVersion, assemblyVersion.ToString()))
             {
-                throw new ClientServiceVersionTooLowException(string.Format("Client service version is {0}. It must be {1}", serviceVersion, isService));
+                throw new ClientServiceVersionTooLowException(string.Format("Client service version is {0}. It must be {1}", serviceVersion, assemblyVersion));
             }
         }
 
